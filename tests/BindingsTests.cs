@@ -28,7 +28,7 @@ namespace Tests
         public void FieldsStandInDeclaredOrder(Type type)
         {
             var fields = type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic);
-            Assert.Equal(fields, fields.OrderBy(f => (long)Marshal.OffsetOf(type, f.Name)));
+            Assert.Equal(fields, fields.OrderBy(f => Marshal.OffsetOf(type, f.Name)));
         }
     }
 }
